@@ -1,0 +1,6 @@
+using System;
+
+/// <summary>
+/// Receives one value; BoolStringAdapter hands it the boxed success flag.
+/// </summary>
+public delegate void Listener(object value);
