@@ -5,9 +5,9 @@ namespace CompilerGenerated
     [Serializable]
     internal sealed class BoolStringAdapter
     {
-        protected global::Listener Target;
+        private Listener Target;
 
-        public BoolStringAdapter(global::Listener from)
+        public BoolStringAdapter(Listener from)
         {
             this.Target = from;
         }
@@ -18,12 +18,12 @@ namespace CompilerGenerated
         /// </summary>
         public void Invoke(bool arg1, string arg2)
         {
-            this.Target((object)arg1);
+            this.Target(arg1);
         }
 
-        public static global::System.Action<bool, string> Adapt(global::Listener from)
+        public static Action<bool, string> Adapt(Listener from)
         {
-            return new global::System.Action<bool, string>(new BoolStringAdapter(from).Invoke);
+            return new BoolStringAdapter(from).Invoke;
         }
     }
 }
