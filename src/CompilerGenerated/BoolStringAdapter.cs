@@ -7,23 +7,23 @@ namespace CompilerGenerated
     {
         private Listener Target;
 
-        public BoolStringAdapter(Listener from)
+        public BoolStringAdapter(Listener listener)
         {
-            this.Target = from;
+            this.Target = listener;
         }
 
         /// <summary>
         /// Only the success flag reaches the target, boxed as object; the string message is
         /// discarded here.
         /// </summary>
-        public void Invoke(bool arg1, string arg2)
+        public void Invoke(bool success, string message)
         {
-            this.Target(arg1);
+            this.Target(success);
         }
 
-        public static Action<bool, string> Adapt(Listener from)
+        public static Action<bool, string> Adapt(Listener listener)
         {
-            return new BoolStringAdapter(from).Invoke;
+            return new BoolStringAdapter(listener).Invoke;
         }
     }
 }
